@@ -300,18 +300,17 @@ namespace rsmodrs_
         }
 
         /// <summary>
-        /// Returns a non-null object for any name, so callers that test the result for null always
-        /// take the found branch.
+        /// Returns null for any name: no context is kept here, so none is found.
         /// </summary>
         public Object GetContextValue(string sContextName)
         {
             try
             {
 
-                // Every context name yields a boxed true, whatever sContextName holds. The name is
+                // Every context name yields null, whatever sContextName holds. The name is
                 // read only to build the error text, and SetContextValue stores nothing that could
                 // be returned later.
-                return true;
+                return null;
             }
             catch (Exception eX)
             {

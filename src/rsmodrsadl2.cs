@@ -233,10 +233,9 @@ namespace rsmodrs_
         {
             try
             {
-                // Unlike GetContextValue_Start and GetContextValue_End, which return null, this
-                // entry point returns the boxed value true for any context name. Callers cannot
-                // tell from this default whether a name is actually set.
-                return true;
+                // Like GetContextValue_Start and GetContextValue_End, this entry point returns
+                // null for any context name: no context is kept here, so none is found.
+                return null;
             }
             catch (Exception ex)
             {
@@ -1579,8 +1578,7 @@ namespace rsmodrs_
         {
             try
             {
-                // The Start and End hooks return null, unlike the top-level GetContextValue, which
-                // returns true.
+                // The Start and End hooks return null, like the top-level GetContextValue.
                 return null;
             }
             catch (Exception ex)

@@ -257,8 +257,8 @@ namespace rsmodrs_
 		{
 			try
 			{
-				// Returns the boxed value true for every context name.
-				return true;
+				// Returns null for every context name: no context is kept here, so none is found.
+				return null;
 			}
 			catch (System.Exception ex)
 			{

@@ -214,9 +214,9 @@ namespace rsmodrs_
   {
    try
    {
-    // Returns the boxed value true for every context name, while GetContextValue_Start and
-    // GetContextValue_End return null.
-    return true;
+    // Returns null for every context name, as GetContextValue_Start and
+    // GetContextValue_End do: no context is kept here, so none is found.
+    return null;
    }
    catch (Exception ex)
    {

@@ -384,9 +384,9 @@ namespace rsmodrs_
 
         public Object GetContextValue(String sContextName)
         {
-            // This interface-level getter returns the boxed Boolean true for every context name.
-            // The GetContextValue_Start, _End and _ErrHdlr hooks return null instead.
-            Object objReturn = true;
+            // No context is kept here (SetContextValue stores nothing), so none is found: null,
+            // as the GetContextValue_Start, _End and _ErrHdlr hooks return.
+            Object objReturn = null;
             try
             {
                 return objReturn;

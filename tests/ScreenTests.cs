@@ -139,7 +139,7 @@ namespace rsmodrs.Tests
             var rt = Start(name);
             rt.ContextValues();
             Assert.Equal(new[] { "SetContextValue_Start", "IContext.SetContextValue", "SetContextValue_End",
-                "GetContextValue_Start -> null", "IContext.GetContextValue -> True", "GetContextValue_End -> null" }, rt.Log);
+                "GetContextValue_Start -> null", "IContext.GetContextValue -> null", "GetContextValue_End -> null" }, rt.Log);
             Hooks(rt, "SetContextValue_Start", "SetContextValue_End", "GetContextValue_Start", "GetContextValue_End");
         }
 
