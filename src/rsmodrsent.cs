@@ -40,11 +40,9 @@ namespace rsmodrs_
         {
             // The result is null on every path, which tells the caller this class supplies no
             // control for the ID.
-            IControl ICreturn = null;
             try
             {
-                ICreturn = null;
-                return ICreturn;
+                return null;
             }
             catch (Exception e)
             {
@@ -70,11 +68,9 @@ namespace rsmodrs_
         public String GetDataItem(String sLinkID, String sDataItemName, Int64 nInstance)
         {
             // An empty string is always returned, whatever the link, item or instance asked for.
-            String sReturn = "";
             try
             {
-                sReturn = "";
-                return sReturn;
+                return "";
             }
             catch (Exception e)
             {
@@ -142,11 +138,9 @@ namespace rsmodrs_
         public IGlobalVariable GetVariable(String sVariable)
         {
             // The result is always null, so no global variable is supplied from this class.
-            IGlobalVariable sReturn = null;
             try
             {
-                sReturn = null;
-                return sReturn;
+                return null;
             }
             catch (Exception e)
             {
@@ -193,10 +187,9 @@ namespace rsmodrs_
         {
             // One instance is reported for every link and data item. The count starts at 1, not 0,
             // so callers still see a single row.
-            Int64 nReturn = 1;
             try
             {
-                return nReturn;
+                return 1;
             }
             catch (Exception e)
             {
@@ -339,10 +332,9 @@ namespace rsmodrs_
         public String GetDisplayURL(String sTabName)
         {
             // An empty URL is returned, so no other page is named after the task.
-            String sReturn = "";
             try
             {
-                return sReturn;
+                return "";
             }
             catch (Exception e)
             {
@@ -386,10 +378,9 @@ namespace rsmodrs_
         {
             // No context is kept here (SetContextValue stores nothing), so none is found: null,
             // as the GetContextValue_Start, _End and _ErrHdlr hooks return.
-            Object objReturn = null;
             try
             {
-                return objReturn;
+                return null;
             }
             catch (Exception e)
             {
@@ -824,11 +815,9 @@ namespace rsmodrs_
         public IControl GetControl_Start(ref Dictionary<string, object> htContextItems, ref String sControlID)
         {
             // Returns null, the same as the GetControl hook above, for every control ID.
-            IControl ICreturn = null;
             try
             {
-                ICreturn = null;
-                return ICreturn;
+                return null;
             }
             catch (Exception e)
             {
@@ -838,11 +827,9 @@ namespace rsmodrs_
         }
         public IControl GetControl_Start(ref Hashtable htContextItems, ref String sControlID)
         {
-            IControl ICreturn = null;
             try
             {
-                ICreturn = null;
-                return ICreturn;
+                return null;
             }
             catch (Exception e)
             {
@@ -857,11 +844,9 @@ namespace rsmodrs_
 
         public IControl GetControl_End(ref Dictionary<string, object> htContextItems, ref String sControlID)
         {
-            IControl ICreturn = null;
             try
             {
-                ICreturn = null;
-                return ICreturn;
+                return null;
             }
             catch (Exception e)
             {
@@ -871,11 +856,9 @@ namespace rsmodrs_
         }
         public IControl GetControl_End(ref Hashtable htContextItems, ref String sControlID)
         {
-            IControl ICreturn = null;
             try
             {
-                ICreturn = null;
-                return ICreturn;
+                return null;
             }
             catch (Exception e)
             {
@@ -890,11 +873,9 @@ namespace rsmodrs_
 
         public IControl GetControl_ErrHdlr(ref Dictionary<string, object> htContextItems, ref String sControlID, ref Exception exx)
         {
-            IControl ICreturn = null;
             try
             {
-                ICreturn = null;
-                return ICreturn;
+                return null;
             }
             catch (Exception e)
             {
@@ -904,11 +885,9 @@ namespace rsmodrs_
         }
         public IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref String sControlID, ref Exception exx)
         {
-            IControl ICreturn = null;
             try
             {
-                ICreturn = null;
-                return ICreturn;
+                return null;
             }
             catch (Exception e)
             {
@@ -929,11 +908,9 @@ namespace rsmodrs_
             // The link, item name and instance come in by ref, so a hook could change them before
             // the caller uses them. These bodies leave them as they are and return an empty
             // string.
-            String sReturn = "";
             try
             {
-                sReturn = "";
-                return sReturn;
+                return "";
             }
             catch (Exception e)
             {
@@ -943,11 +920,9 @@ namespace rsmodrs_
         }
         public String GetDataItem_Start(ref String sLinkID, ref String sDataItemName, ref Int64 nInstance, ref Hashtable htContextItems)
         {
-            String sReturn = "";
             try
             {
-                sReturn = "";
-                return sReturn;
+                return "";
             }
             catch (Exception e)
             {
@@ -962,11 +937,9 @@ namespace rsmodrs_
 
         public String GetDataItem_End(ref String sLinkID, ref String sDataItemName, ref Int64 nInstance, ref Dictionary<string, object> htContextItems)
         {
-            String sReturn = "";
             try
             {
-                sReturn = "";
-                return sReturn;
+                return "";
             }
             catch (Exception e)
             {
@@ -976,11 +949,9 @@ namespace rsmodrs_
         }
         public String GetDataItem_End(ref String sLinkID, ref String sDataItemName, ref Int64 nInstance, ref Hashtable htContextItems)
         {
-            String sReturn = "";
             try
             {
-                sReturn = "";
-                return sReturn;
+                return "";
             }
             catch (Exception e)
             {
@@ -995,11 +966,9 @@ namespace rsmodrs_
 
         public String GetDataItem_ErrHdlr(ref String sLinkID, ref String sDataItemName, ref Int64 nInstance, ref Dictionary<string, object> htContextItems, ref Exception exx)
         {
-            String sReturn = "";
             try
             {
-                sReturn = "";
-                return sReturn;
+                return "";
             }
             catch (Exception e)
             {
@@ -1009,11 +978,9 @@ namespace rsmodrs_
         }
         public String GetDataItem_ErrHdlr(ref String sLinkID, ref String sDataItemName, ref Int64 nInstance, ref Hashtable htContextItems, ref Exception exx)
         {
-            String sReturn = "";
             try
             {
-                sReturn = "";
-                return sReturn;
+                return "";
             }
             catch (Exception e)
             {
@@ -1032,10 +999,9 @@ namespace rsmodrs_
         public Int64 GetDataItemInstances_Start(ref String sLinkID, ref String sDataItemName, ref Dictionary<string, object> htContextItems)
         {
             // The instance-count hooks return 1, the same count as GetDataItemInstances above.
-            Int64 nReturn = 1;
             try
             {
-                return nReturn;
+                return 1;
             }
             catch (Exception e)
             {
@@ -1045,10 +1011,9 @@ namespace rsmodrs_
         }
         public Int64 GetDataItemInstances_Start(ref String sLinkID, ref String sDataItemName, ref Hashtable htContextItems)
         {
-            Int64 nReturn = 1;
             try
             {
-                return nReturn;
+                return 1;
             }
             catch (Exception e)
             {
@@ -1063,10 +1028,9 @@ namespace rsmodrs_
 
         public Int64 GetDataItemInstances_End(ref String sLinkID, ref String sDataItemName, ref Dictionary<string, object> htContextItems)
         {
-            Int64 nReturn = 1;
             try
             {
-                return nReturn;
+                return 1;
             }
             catch (Exception e)
             {
@@ -1076,10 +1040,9 @@ namespace rsmodrs_
         }
         public Int64 GetDataItemInstances_End(ref String sLinkID, ref String sDataItemName, ref Hashtable htContextItems)
         {
-            Int64 nReturn = 1;
             try
             {
-                return nReturn;
+                return 1;
             }
             catch (Exception e)
             {
@@ -1094,10 +1057,9 @@ namespace rsmodrs_
 
         public Int64 GetDataItemInstances_ErrHdlr(ref String sLinkID, ref String sDataItemName, ref Dictionary<string, object> htContextItems, ref Exception exx)
         {
-            Int64 nReturn = 1;
             try
             {
-                return nReturn;
+                return 1;
             }
             catch (Exception e)
             {
@@ -1107,10 +1069,9 @@ namespace rsmodrs_
         }
         public Int64 GetDataItemInstances_ErrHdlr(ref String sLinkID, ref String sDataItemName, ref Hashtable htContextItems, ref Exception exx)
         {
-            Int64 nReturn = 1;
             try
             {
-                return nReturn;
+                return 1;
             }
             catch (Exception e)
             {
@@ -1216,11 +1177,9 @@ namespace rsmodrs_
         {
             // These ref overloads share the name GetVariable with the interface method. They
             // differ only by the ref parameters and the context collection.
-            IGlobalVariable sReturn = null;
             try
             {
-                sReturn = null;
-                return sReturn;
+                return null;
             }
             catch (Exception e)
             {
@@ -1230,11 +1189,9 @@ namespace rsmodrs_
         }
         public IGlobalVariable GetVariable(ref String sVariable, ref Hashtable htContextItems)
         {
-            IGlobalVariable sReturn = null;
             try
             {
-                sReturn = null;
-                return sReturn;
+                return null;
             }
             catch (Exception e)
             {
@@ -1903,10 +1860,9 @@ namespace rsmodrs_
         public Object GetContextValue_Start(ref String sContextName, ref Dictionary<string, object> htContextItems)
         {
             // Null is returned for every context name from these hooks.
-            Object objReturn = null;
             try
             {
-                return objReturn;
+                return null;
             }
             catch (Exception e)
             {
@@ -1916,10 +1872,9 @@ namespace rsmodrs_
         }
         public Object GetContextValue_Start(ref String sContextName, ref Hashtable htContextItems)
         {
-            Object objReturn = null;
             try
             {
-                return objReturn;
+                return null;
             }
             catch (Exception e)
             {
@@ -1934,10 +1889,9 @@ namespace rsmodrs_
 
         public Object GetContextValue_End(ref String sContextName, ref Dictionary<string, object> htContextItems)
         {
-            Object objReturn = null;
             try
             {
-                return objReturn;
+                return null;
             }
             catch (Exception e)
             {
@@ -1947,10 +1901,9 @@ namespace rsmodrs_
         }
         public Object GetContextValue_End(ref String sContextName, ref Hashtable htContextItems)
         {
-            Object objReturn = null;
             try
             {
-                return objReturn;
+                return null;
             }
             catch (Exception e)
             {
@@ -1965,10 +1918,9 @@ namespace rsmodrs_
 
         public Object GetContextValue_ErrHdlr(ref String sContextName, ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
-            Object objReturn = null;
             try
             {
-                return objReturn;
+                return null;
             }
             catch (Exception e)
             {
@@ -1978,10 +1930,9 @@ namespace rsmodrs_
         }
         public Object GetContextValue_ErrHdlr(ref String sContextName, ref Hashtable htContextItems, ref Exception ex)
         {
-            Object objReturn = null;
             try
             {
-                return objReturn;
+                return null;
             }
             catch (Exception e)
             {
@@ -2225,10 +2176,9 @@ namespace rsmodrs_
         public String GetDisplayURL_Start(ref String sTabName)
         {
             // All three GetDisplayURL hooks return an empty string.
-            String sReturn = "";
             try
             {
-                return sReturn;
+                return "";
             }
             catch (Exception e)
             {
@@ -2243,10 +2193,9 @@ namespace rsmodrs_
 
         public String GetDisplayURL_End(ref String sTabName)
         {
-            String sReturn = "";
             try
             {
-                return sReturn;
+                return "";
             }
             catch (Exception e)
             {
@@ -2261,10 +2210,9 @@ namespace rsmodrs_
 
         public String GetDisplayURL_ErrHdlr(ref String sTabName, ref Exception ex)
         {
-            String sReturn = "";
             try
             {
-                return sReturn;
+                return "";
             }
             catch (Exception e)
             {
