@@ -1934,12 +1934,12 @@ namespace rsmodrs_
                 // ASP.NET session. If there is no HTTP context or session, or the stored object is
                 // not an ISessionManager, a null dereference follows and the empty catch drops the
                 // message silently.
-                Ramco.VW.RT.Web.Core.ISessionManager objISM = (System.Web.HttpContext.Current.Session["SessionManager"] as Ramco.VW.RT.Web.Core.ISessionManager);
-                Ramco.VW.RT.Web.Core.IMessage IMessage = objISM.GetMessageObject();
+                Ramco.VW.RT.Web.Core.ISessionManager ISManager = (System.Web.HttpContext.Current.Session["SessionManager"] as Ramco.VW.RT.Web.Core.ISessionManager);
+                Ramco.VW.RT.Web.Core.IMessage IMsg = ISManager.GetMessageObject();
                 // The error number, text and method label are passed through exactly as the caller
                 // built them, and the source argument is left empty. The "5" is forwarded as
                 // given.
-                IMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {

@@ -1944,11 +1944,11 @@ namespace rsmodrs_
     {
      // Reads the session manager stored under "SessionManager" in the current ASP.NET session, so
      // this only works inside a request that has a session.
-     ISessionManager tmpISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-     IMessage theIMsg = tmpISManager.GetMessageObject();
+     ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+     IMessage IMsg = ISManager.GetMessageObject();
      // Records the error code, the exception text and the method signature text on the session's
      // message list with the level argument "5".
-     theIMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+     IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
     }
     catch(Exception)
     {
