@@ -87,7 +87,7 @@ namespace rsmodrs.Tests
         {
             var collection = arg as ICollection;
             return arg is XmlNode ? ((XmlNode)arg).OuterXml
-                : collection != null ? (object)(RuntimeHelpers.GetHashCode(collection) + ":" + collection.Count)
+                : collection != null ? RuntimeHelpers.GetHashCode(collection) + ":" + collection.Count
                 : arg;
         }
 
